@@ -5,7 +5,6 @@ using Hardcodet.NetDrives.Platform.Core;
 using Hardcodet.NetDrives.Platform.Core.Shares;
 using Hardcodet.NetDrives.Platform.Interop.Instrumentation;
 using Hardcodet.Commons;
-using Hardcodet.Util.Logging;
 
 namespace Hardcodet.NetDrives.Platform {
   /// <summary>
