@@ -75,7 +75,7 @@ namespace System.Management {
     /// </summary>
     public ManagementEventWatcher(WqlEventQuery query) {
       this.query = query;
-      Match isa = Regex.Match(query.Condition ?? string.Empty, @"TargetInstance\s+ISA\s+'([^']*)'", RegexOptions.IgnoreCase);
+      Match isa = Regex.Match(query.Condition, @"TargetInstance\s+ISA\s+'([^']*)'", RegexOptions.IgnoreCase);
       this.className = isa.Groups[1].Value;
     }
 

@@ -1,5 +1,4 @@
 // Part of the System.Management stand-in: see Win32NetworkConnectionProvider.cs.
-using System;
 using System.Text;
 
 namespace System.Management {
@@ -20,10 +19,6 @@ namespace System.Management {
     public ManagementPath(string path) {
       int dot = path.IndexOf('.');
       int equals = path.IndexOf('=', dot + 1);
-      if (dot < 1 || equals < 0 || path.Length < equals + 3 || path[equals + 1] != '"' || path[path.Length - 1] != '"') {
-        throw new ArgumentException("Not a relative WMI path with a key: " + path, "path");
-      }
-
       ClassName = path.Substring(0, dot);
       KeyName = path.Substring(dot + 1, equals - dot - 1);
       var value = new StringBuilder();
