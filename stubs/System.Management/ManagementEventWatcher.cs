@@ -1,5 +1,4 @@
 // Part of the System.Management stand-in: see Win32NetworkConnectionProvider.cs.
-using System;
 using System.Collections.Generic;
 using System.Text.RegularExpressions;
 using System.Threading;
@@ -87,7 +86,6 @@ namespace System.Management {
       Timer poller = null;
       poller = new Timer(delegate { reading = Poll(poller, reading); });
       lock (this.sync) {
-        Stop();
         this.timer = poller;
         poller.Change(this.query.WithinInterval, Timeout.InfiniteTimeSpan);
       }

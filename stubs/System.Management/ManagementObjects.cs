@@ -1,5 +1,4 @@
 // Part of the System.Management stand-in: see Win32NetworkConnectionProvider.cs.
-using System;
 using System.Collections;
 using System.Collections.Generic;
 

@@ -2,7 +2,6 @@
 // System.Management stand-in. Mono's own System.Management throws NotImplementedException on
 // every call and there is no WMI here: the instances are the connections that the mpr.dll
 // stand-in (stubs/mpr/libmpr.so) holds.
-using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using System.Text;

@@ -146,7 +146,7 @@ int WNetCancelConnection2A(const char *name, int flags, int force) {
 int WNetRestoreConnectionW(int owner, const char *localName) {
   int result = ERROR_NOT_CONNECTED, i;
   (void)owner;
-  if (!localName || !localName[0]) return result;
+  if (!localName) return result;
 
   pthread_mutex_lock(&lock);
   i = find(localName, 0);
@@ -208,7 +208,7 @@ int MprEnumConnections(char *buffer, int size) {
     }
     needed += n;
   }
-  if (size > 0 && needed <= size) buffer[needed - 1] = '\0';
+  if (needed <= size) buffer[needed - 1] = '\0';
   pthread_mutex_unlock(&lock);
   return needed;
 }

@@ -63,14 +63,7 @@ namespace Hardcodet.NetDrives.Platform.Core.Monitoring {
     /// the host, or null if the host cannot be resolved.
     /// </summary>
     private static string[] ResolveHostLocations(string remoteName) {
-      if (remoteName == null || !remoteName.StartsWith(@"\\")) {
-        return null;
-      }
-
       int hostEnd = remoteName.IndexOf('\\', 2);
-      if (hostEnd < 0) {
-        hostEnd = remoteName.Length;
-      }
       string share = remoteName.Substring(hostEnd);
 
       IPHostEntry host;
