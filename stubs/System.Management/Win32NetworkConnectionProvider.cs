@@ -20,7 +20,8 @@ namespace System.Management {
 
     /// <summary>
     /// The current instances of a class: an instance for each connection for
-    /// Win32_NetworkConnection, none for any other class.
+    /// Win32_NetworkConnection, a remembered one that is not connected included, none for any
+    /// other class.
     /// </summary>
     public static List<ManagementObject> GetInstances(string className) {
       var instances = new List<ManagementObject>();
@@ -49,6 +50,7 @@ namespace System.Management {
         properties["LocalName"] = localName;
         properties["RemoteName"] = remoteName;
         properties["UserName"] = fields[2];
+        properties["ConnectionState"] = fields[3] == "1" ? "Connected" : "Disconnected";
         instances.Add(new ManagementObject(properties));
       }
       return instances;

@@ -3,8 +3,10 @@
  *
  * Mono resolves [DllImport("mpr.dll")] to libmpr.so in the calling assembly's folder. There is
  * no network and no server here: the connections of the process are kept in memory, passwords
- * are not checked, no dialog is shown and nothing is written to a file. MprEnumConnections lists
- * the connections for the System.Management stand-in.
+ * are not checked, no dialog is shown and nothing is written to a file. A remembered connection
+ * (CONNECT_UPDATE_PROFILE) that is cancelled stays listed, not connected, until it is restored or
+ * cancelled with CONNECT_UPDATE_PROFILE. MprEnumConnections lists the connections for the
+ * System.Management stand-in.
  */
 #include <pthread.h>
 #include <pwd.h>
@@ -19,6 +21,7 @@
 #define ERROR_BAD_NET_NAME 67
 #define ERROR_ALREADY_ASSIGNED 85
 #define ERROR_BAD_DEVICE 1200
+#define ERROR_CONNECTION_UNAVAIL 1201
 #define ERROR_NOT_CONNECTED 2250
 #define ERROR_CANCELLED -1
 #define CONNECT_UPDATE_PROFILE 1
@@ -69,11 +72,10 @@ static const char *current_user(void) {
 }
 
 /* The connection of a local name, or a deviceless one of a remote name; -1 when there is none. */
-static int find(const char *name, int connectedOnly) {
+static int find(const char *name) {
   int i;
   for (i = 0; i < count; i++) {
     Connection *c = &connections[i];
-    if (connectedOnly && !c->connected) continue;
     if ((c->localName[0] && strcasecmp(c->localName, name) == 0)
         || (!c->localName[0] && strcasecmp(c->remoteName, name) == 0)) return i;
   }
@@ -93,7 +95,7 @@ static int add_connection(NETRESOURCE *resource, const char *userName, int flags
   if (!is_share_name(resource->remoteName)) return ERROR_BAD_NET_NAME;
 
   pthread_mutex_lock(&lock);
-  i = find(localName[0] ? localName : resource->remoteName, 0);
+  i = find(localName[0] ? localName : resource->remoteName);
   if (i >= 0 && connections[i].connected && localName[0]) {
     result = ERROR_ALREADY_ASSIGNED;
   } else if (i < 0 || !connections[i].connected) {
@@ -130,7 +132,7 @@ int WNetCancelConnection2A(const char *name, int flags, int force) {
   if (!name) return result;
 
   pthread_mutex_lock(&lock);
-  i = find(name, 0);
+  i = find(name);
   if (i >= 0 && (connections[i].connected || (flags & CONNECT_UPDATE_PROFILE))) {
     result = NO_ERROR;
     if ((flags & CONNECT_UPDATE_PROFILE) || !connections[i].remembered) {
@@ -149,7 +151,7 @@ int WNetRestoreConnectionW(int owner, const char *localName) {
   if (!localName) return result;
 
   pthread_mutex_lock(&lock);
-  i = find(localName, 0);
+  i = find(localName);
   if (i >= 0 && connections[i].remembered) {
     connections[i].connected = 1;
     result = NO_ERROR;
@@ -163,15 +165,16 @@ int WNetGetConnection(const char *localName, char *remoteName, int *length) {
   if (!is_device_name(localName)) return ERROR_BAD_DEVICE;
 
   pthread_mutex_lock(&lock);
-  i = find(localName, 1);
+  i = find(localName);
   if (i >= 0) {
     needed = (int)strlen(connections[i].remoteName) + 1;
     if (*length < needed) {
       *length = needed;
       result = ERROR_MORE_DATA;
     } else {
+      /* a remembered connection that is not connected gives its remote name too */
       memcpy(remoteName, connections[i].remoteName, needed);
-      result = NO_ERROR;
+      result = connections[i].connected ? NO_ERROR : ERROR_CONNECTION_UNAVAIL;
     }
   }
   pthread_mutex_unlock(&lock);
@@ -191,20 +194,21 @@ int WNetDisconnectDialog(int owner, int type) {
 }
 
 /*
- * Writes the connected connections into buffer as UTF-8 lines "local\tremote\tuser\n",
- * null-terminated, and returns the size that the whole list needs; where that is more than size,
- * the buffer is left unfinished and the caller asks again with a larger one.
+ * Writes all connections into buffer, null-terminated, as UTF-8 lines
+ * "local\tremote\tuser\tconnected\n" with connected 1 or 0, and returns the size that the whole
+ * list needs; where that is more than size, the buffer is left unfinished and the caller asks
+ * again with a larger one.
  */
 int MprEnumConnections(char *buffer, int size) {
   int needed = 1, i, n;
   pthread_mutex_lock(&lock);
   for (i = 0; i < count; i++) {
     Connection *c = &connections[i];
-    if (!c->connected) continue;
-    n = snprintf(NULL, 0, "%s\t%s\t%s\n", c->localName, c->remoteName, c->userName);
+    n = snprintf(NULL, 0, "%s\t%s\t%s\t%d\n", c->localName, c->remoteName, c->userName,
+                 c->connected);
     if (needed + n <= size) {
-      snprintf(buffer + needed - 1, n + 1, "%s\t%s\t%s\n", c->localName, c->remoteName,
-               c->userName);
+      snprintf(buffer + needed - 1, n + 1, "%s\t%s\t%s\t%d\n", c->localName, c->remoteName,
+               c->userName, c->connected);
     }
     needed += n;
   }
