@@ -1,14 +1,18 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Text;
 using Hardcodet.NetDrives.Platform.Core.Monitoring;
 using Hardcodet.NetDrives.Platform.Core.Shares;
 using Hardcodet.NetDrives.Platform.Interop;
+using Hardcodet.NetDrives.Platform.Interop.Instrumentation;
 using Xunit;
 
 namespace Hardcodet.Tests.Platform {
 
   public class ConnectionMonitorTests : ConnectionTest {
+
+    private const int ConnectUpdateProfile = 1;
 
     [Fact]
     public void Connections_FollowsAddedAndCancelledConnections() {
@@ -28,6 +32,40 @@ namespace Hardcodet.Tests.Platform {
         ComImports.WNetCancelConnection2A("Y:", 0, true);
         WaitUntil(() => { lock (seen) return seen.Any(names => !names.Contains(@"\\localhost\added")); });
         Assert.Equal(new[] { @"\\localhost\present" }, RemoteNames(monitor));
+      }
+    }
+
+    [Fact]
+    public void RememberedDrive_KeepsItsConnectionInfoWhenCancelledAndRestored() {
+      var resource = new NetResource { ResourceType = ResourceType.Disk, LocalName = "V:", RemoteName = @"\\localhost\remembered" };
+      Assert.Equal(0, ComImports.WNetAddConnection2A(ref resource, null, "alice", ConnectUpdateProfile));
+      try {
+        using (var monitor = new ConnectionMonitor(1)) {
+          var share = new Share { ConnectionInfo = monitor.Connections.Single() };
+          NetworkConnectionInfo info = share.ConnectionInfo;
+          NetworkConnection oldConnection = info.Connection;
+
+          bool modified = false;
+          monitor.ConnectionStatusChanged += m => { lock (m) modified |= info.Connection != oldConnection; };
+          Assert.Equal((int)DisconnectResult.Success, ComImports.WNetCancelConnection2A("V:", 0, true));
+          WaitUntil(() => { lock (monitor) return modified; });
+
+          Assert.Same(info, monitor.Connections.Single());
+          Assert.Same(info, share.ConnectionInfo);
+          Assert.NotSame(oldConnection, info.Connection);
+        }
+
+        var remoteName = new StringBuilder(256);
+        int length = remoteName.Capacity;
+        Assert.Equal((int)GetConnectionStatus.ConnectionUnavailable, ComImports.WNetGetConnection("V:", remoteName, ref length));
+        Assert.Equal(@"\\localhost\remembered", remoteName.ToString());
+
+        Assert.Equal(0, ComImports.WNetRestoreConnectionW(0, "V:"));
+        remoteName.Clear();
+        Assert.Equal((int)GetConnectionStatus.Success, ComImports.WNetGetConnection("V:", remoteName, ref length));
+        Assert.Equal(@"\\localhost\remembered", remoteName.ToString());
+      } finally {
+        ComImports.WNetCancelConnection2A("V:", ConnectUpdateProfile, true);
       }
     }
 
