@@ -8,6 +8,7 @@
  * cancelled with CONNECT_UPDATE_PROFILE. MprEnumConnections lists the connections for the
  * System.Management stand-in.
  */
+#include <iconv.h>
 #include <pthread.h>
 #include <pwd.h>
 #include <stdio.h>
@@ -64,6 +65,22 @@ static int is_share_name(const char *name) {
 static int is_device_name(const char *name) {
   return name && ((name[0] >= 'A' && name[0] <= 'Z') || (name[0] >= 'a' && name[0] <= 'z'))
          && name[1] == ':' && name[2] == '\0';
+}
+
+/* A UTF-16 string, as the W functions take it, in UTF-8; the caller frees it. */
+static char *from_utf16(const unsigned short *s) {
+  size_t n = 0, in, out;
+  char *result, *from, *to;
+  iconv_t cd = iconv_open("UTF-8", "UTF-16LE");
+  while (s[n]) n++;
+  in = n * 2;
+  out = n * 3;
+  result = calloc(out + 1, 1);
+  from = (char *)s;
+  to = result;
+  iconv(cd, &from, &in, &to, &out);
+  iconv_close(cd);
+  return result;
 }
 
 static const char *current_user(void) {
@@ -145,11 +162,13 @@ int WNetCancelConnection2A(const char *name, int flags, int force) {
   return result;
 }
 
-int WNetRestoreConnectionW(int owner, const char *localName) {
+int WNetRestoreConnectionW(int owner, const unsigned short *wideLocalName) {
   int result = ERROR_NOT_CONNECTED, i;
+  char *localName;
   (void)owner;
-  if (!localName) return result;
+  if (!wideLocalName) return result;
 
+  localName = from_utf16(wideLocalName);
   pthread_mutex_lock(&lock);
   i = find(localName);
   if (i >= 0 && connections[i].remembered) {
@@ -157,6 +176,7 @@ int WNetRestoreConnectionW(int owner, const char *localName) {
     result = NO_ERROR;
   }
   pthread_mutex_unlock(&lock);
+  free(localName);
   return result;
 }
 

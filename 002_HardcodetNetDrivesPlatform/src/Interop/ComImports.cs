@@ -142,7 +142,7 @@ public static class ComImports {
   /// <param name="phWnd">Handle to the parent window for connection dialogs</param>
   /// <param name="psLocalDrive">Local device to restore</param>
   /// <returns>NO_ERROR if successful; otherwise, a system error code, as defined in the Winerror.h header file.</returns>
-  [DllImport("mpr.dll")]
+  [DllImport("mpr.dll", CharSet = CharSet.Unicode)]
   public static extern int WNetRestoreConnectionW(int phWnd,string psLocalDrive);
     
     
