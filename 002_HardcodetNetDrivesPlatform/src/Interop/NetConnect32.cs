@@ -92,9 +92,9 @@ namespace Hardcodet.NetDrives.Platform.Interop {
     Directory = 0x09,
 
     /// <summary>
-    /// Contained in the NETWORK level. Represents the Novell tree.
+    /// Represents a Novell Directory Services (NDS) container.
     /// </summary>
-    NdsContainer = 0x0A,
+    NdsContainer = 0x0B,
 
     /// <summary>
     /// Contained in the NETWORK level. Represents the Novell tree.
@@ -155,7 +155,7 @@ namespace Hardcodet.NetDrives.Platform.Interop {
     /// <summary>
     /// Reserved for future use.
     /// </summary>
-    Reserved=0x3
+    Reserved=0x8
   }
 
   /// <summary>
