@@ -4,7 +4,7 @@ namespace Hardcodet.NetDrives.Platform.Interop {
   /// <summary>
   /// A system's network resource.
   /// </summary>
-  [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Auto)]
+  [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Ansi)]
   public struct NetResource {
     /// <summary>
     /// Field order and types mirror the native NETRESOURCE structure. With sequential layout,
