@@ -24,7 +24,7 @@
 #define ERROR_BAD_DEVICE 1200
 #define ERROR_CONNECTION_UNAVAIL 1201
 #define ERROR_NOT_CONNECTED 2250
-#define ERROR_CANCELLED -1
+#define DIALOG_CANCELLED -1
 #define CONNECT_UPDATE_PROFILE 1
 
 /* Field order and sizes of the NETRESOURCE structure that ComImports passes. */
@@ -204,13 +204,13 @@ int WNetGetConnection(const char *localName, char *remoteName, int *length) {
 int WNetConnectionDialog(int owner, int type) {
   (void)owner;
   (void)type;
-  return ERROR_CANCELLED;
+  return DIALOG_CANCELLED;
 }
 
 int WNetDisconnectDialog(int owner, int type) {
   (void)owner;
   (void)type;
-  return ERROR_CANCELLED;
+  return DIALOG_CANCELLED;
 }
 
 /*
